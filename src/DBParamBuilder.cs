@@ -28,12 +28,10 @@ namespace SELBEZA.DataAccess
         internal List<IDataParameter> GetParameterCollection(DBParameterCollection parameterCollection)
         {
             List<IDataParameter> paramList = new List<IDataParameter>();
-            IDataParameter param = null;
             // The output keeps the collection's order, one parameter per entry.
             foreach (DBParameter parameter in parameterCollection.Parameters)
             {
-                param = this.GetParameter(parameter);
-                paramList.Add(param);
+                paramList.Add(this.GetParameter(parameter));
             }
             return paramList;
         }
